@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+[assembly: Android.Runtime.ResourceDesignerAttribute("taldemex.Droid.Resource", IsApplication=true)]
+
+namespace taldemex.Droid
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
+	public partial class Resource
+	{
+		static Resource()
+		{
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+	}
+}
+#pragma warning restore 1591
